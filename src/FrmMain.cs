@@ -277,6 +277,7 @@ namespace CommonTools
                 if (panelGetHostDogIP.Visible)
                 {
                     panelGetHostDogIP.Visible = false;
+                    panelCustomerService.Location = panelCommonTools.Location;
                     panelCommonTools.Location = panelRepairBug.Location;
                     panelRepairBug.Location = panelReSetPwd.Location;
                     panelReSetPwd.Location = panelGetHostDogIP.Location;
@@ -288,8 +289,9 @@ namespace CommonTools
                 panelGetHostDogIP.Location = panelReSetPwd.Location;
                 panelReSetPwd.Location = panelRepairBug.Location;
                 panelRepairBug.Location = panelCommonTools.Location;
-                // This undoes the left shift. For example, common tools moves from 208 to 308.
-                panelCommonTools.Location = new System.Drawing.Point(panelCommonTools.Location.X + 100, panelCommonTools.Location.Y);
+                panelCommonTools.Location = panelCustomerService.Location;
+                // This undoes the left shift: customer service moves one 99 px slot right, from 307 to 406.
+                panelCustomerService.Location = new System.Drawing.Point(panelCustomerService.Location.X + 99, panelCustomerService.Location.Y);
             }
             lbVersion.Text = CommonMethod.SoftVersion;
         }

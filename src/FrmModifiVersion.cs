@@ -59,8 +59,8 @@ namespace CommonTools
                     return;
                 }
 
-                // DialogResult is set to OK and the form closes whether this prompt is confirmed
-                // or cancelled.
+                // The form closes whether this prompt is confirmed or cancelled; DialogResult is
+                // OK only when the edition was switched.
                 if (MessageBox.Show("您确定要将“" + this.OldVersion + "”改成“" + this.NowVersion + "”吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     // The 试用版 box, or no box at all, falls through to "NetTrialVersion".
@@ -77,8 +77,8 @@ namespace CommonTools
                         CommonMethod.SetVersion("NetTrialVersion");
                     }
                     LogHelper.WriteLog("软件版本切换：[" + this.OldVersion + "] 切换为 [" + this.NowVersion + "]");
+                    this.DialogResult = DialogResult.OK;
                 }
-                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)
