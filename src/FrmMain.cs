@@ -290,8 +290,9 @@ namespace CommonTools
                 panelReSetPwd.Location = panelRepairBug.Location;
                 panelRepairBug.Location = panelCommonTools.Location;
                 panelCommonTools.Location = panelCustomerService.Location;
-                // This undoes the left shift: customer service moves one 99 px slot right, from 307 to 406.
-                panelCustomerService.Location = new System.Drawing.Point(panelCustomerService.Location.X + 99, panelCustomerService.Location.Y);
+                // This undoes the left shift: customer service moves one slot (the step from repair bug
+                // to common tools) further right, for example from 307 to 406.
+                panelCustomerService.Location = new System.Drawing.Point(2 * panelCommonTools.Location.X - panelRepairBug.Location.X, panelCommonTools.Location.Y);
             }
             lbVersion.Text = CommonMethod.SoftVersion;
         }

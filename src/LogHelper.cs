@@ -29,11 +29,13 @@ namespace CommonTools
         /// </summary>
         public static void DeleteTxtLogs(string path, string[] names)
         {
-            if (!Directory.Exists(path))
+            // The folder may be written with Windows separators; enumeration does not map them.
+            string folder = path.Replace('\\', Path.DirectorySeparatorChar);
+            if (!Directory.Exists(folder))
             {
                 return;
             }
-            foreach (string file in Directory.GetFiles(path, "*.txt"))
+            foreach (string file in Directory.GetFiles(folder, "*.txt"))
             {
                 string fileName = Path.GetFileName(file);
                 if (Array.Exists(names, name => fileName.Contains(name)))

@@ -54,6 +54,28 @@ namespace CommonTools.Tests
         private readonly List<Tuple<Func<Form, bool>, Action<Form>>> steps = new List<Tuple<Func<Form, bool>, Action<Form>>>();
         public readonly List<string> Messages = new List<string>();
 
+        /// <summary>Opens the main window as the program starts it, in the given edition.</summary>
+        public static FrmMain Start(string edition)
+        {
+            CommonMethod.SetVersion(edition);
+            FrmMain main = new FrmMain();
+            main.Show();
+            return main;
+        }
+
+        /// <summary>Drops a file onto the SQL text box, as Explorer does.</summary>
+        public static void Drop(FrmExecuteSql form, string file)
+        {
+            DataObject data = new DataObject("FileNameW", new string[] { file });
+            typeof(Control).GetMethod("OnDragEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(
+                Get<TextBox>(form, "txtExecuteSql"), new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+        }
+
+        public static object Scalar(string sql, params System.Data.SqlClient.SqlParameter[] parameters)
+        {
+            return SqlHelper.ExecuteScalar(CommonMethod.GetHsHotelDBConfig(), System.Data.CommandType.Text, sql, parameters);
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
