@@ -12,6 +12,7 @@ in FILE, or in a temporary file that is removed when the stand-in stops.
 """
 import os
 import re
+import signal
 import socket
 import socketserver
 import sqlite3
@@ -355,6 +356,7 @@ def main(argv):
         fd, temp = tempfile.mkstemp(suffix=".sqlite")
         os.close(fd)
         db_path = temp
+    signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
     try:
         if len(args) > 1:
             conn = open_database(db_path)

@@ -45,6 +45,7 @@ namespace CommonTools.Tests
             {
                 ui.Run(() => Ui.Click(main, "picCommonTools"));
             }
+            File.Delete(file);
             Assert.Equal(new[] { "Sql语句执行完成。" }, ui.Messages);
             Assert.Equal(text, shown);
             Assert.Equal(2L, Ui.Scalar("SELECT COUNT(*) FROM " + table));
@@ -69,6 +70,8 @@ namespace CommonTools.Tests
                     Ui.Click(form, "btnExecute");
                 });
             }
+            File.Delete(failing);
+            File.Delete(notSql);
             Assert.Equal("请检查选择的Sql文件是否存在问题。", ui.Messages[0]);
             Assert.Equal("仅支持后缀名为SQL的文件。例：好食好客升级.sql", ui.Messages[1]);
             Assert.Contains("no such table: dbo.Missing", ui.Messages[2]);

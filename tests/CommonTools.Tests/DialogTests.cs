@@ -65,8 +65,9 @@ namespace CommonTools.Tests
             File.WriteAllLines(file, new[] { "; dongle client", "[tcpudp]", "Port=3152", "", "[Other]", "Port=1" });
             CommonMethod.Write("TCPUDP", "SearchList", "127.0.0.1", file);
             CommonMethod.Write("Server", "Port", "3152", file);
-            Assert.Equal(new[] { "; dongle client", "[tcpudp]", "Port=3152", "SearchList=127.0.0.1", "", "[Other]", "Port=1", "[Server]", "Port=3152" },
-                File.ReadAllLines(file));
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal(new[] { "; dongle client", "[tcpudp]", "Port=3152", "SearchList=127.0.0.1", "", "[Other]", "Port=1", "[Server]", "Port=3152" }, lines);
         }
 
         [Fact]
