@@ -28,7 +28,6 @@ namespace CommonTools
             // 
             this.lstQuestions.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lstQuestions.FormattingEnabled = true;
-            this.lstQuestions.ItemHeight = 14;
             this.lstQuestions.Items.AddRange(new object[] {
             "网络版找不到加密狗",
             "数据库版本与软件版本不一致",
