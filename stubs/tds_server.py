@@ -13,13 +13,11 @@ in FILE, or in a temporary file that is removed when the stand-in stops.
 import os
 import re
 import signal
-import socket
 import socketserver
 import sqlite3
 import struct
 import sys
 import tempfile
-import threading
 
 # packet types
 SQL_BATCH, RPC, TABULAR, ATTENTION, TRANSACTION, LOGIN7, PRELOGIN = 1, 3, 4, 6, 14, 16, 18
