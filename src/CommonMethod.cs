@@ -163,24 +163,23 @@ namespace CommonTools
         public static void Write(string section, string key, string value, string file)
         {
             List<string> lines = new List<string>(File.ReadAllLines(file, Encoding.Default));
-            int sectionLine = -1;
+            // Where a missing key goes: after the last line of the section; -1 until it is found.
             int insertAt = -1;
             for (int i = 0; i < lines.Count; i++)
             {
                 string line = lines[i].Trim();
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
-                    if (sectionLine >= 0)
+                    if (insertAt >= 0)
                     {
                         break;
                     }
                     if (string.Equals(line.Substring(1, line.Length - 2).Trim(), section, StringComparison.OrdinalIgnoreCase))
                     {
-                        sectionLine = i;
                         insertAt = i + 1;
                     }
                 }
-                else if (sectionLine >= 0 && line.Length > 0)
+                else if (insertAt >= 0 && line.Length > 0)
                 {
                     int eq = line.IndexOf('=');
                     if (eq > 0 && string.Equals(line.Substring(0, eq).Trim(), key, StringComparison.OrdinalIgnoreCase))
@@ -192,7 +191,7 @@ namespace CommonTools
                     insertAt = i + 1;
                 }
             }
-            if (sectionLine < 0)
+            if (insertAt < 0)
             {
                 lines.Add("[" + section + "]");
                 insertAt = lines.Count;
