@@ -53,7 +53,8 @@ def split_go(script):
 
 
 def split_statements(sql):
-    """Splits a batch into the statements SQLite runs one at a time."""
+    """Splits a batch into the statements SQLite runs one at a time; N'...' is read as '...'."""
+    sql = re.sub(r"('(?:[^']|'')*')|\b[Nn](?=')", lambda m: m.group(1) or "", sql)
     statements, current = [], ""
     for part in sql.split(";"):
         current += part + ";"

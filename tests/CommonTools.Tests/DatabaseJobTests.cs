@@ -28,7 +28,7 @@ namespace CommonTools.Tests
         {
             string table = "dbo.Upgrade" + Guid.NewGuid().ToString("N");
             string text = "CREATE TABLE " + table + " (Name NVARCHAR(20))\r\ngo\r\n\r\n  GO  \r\nINSERT INTO " + table +
-                " VALUES ('升级');\r\nINSERT INTO " + table + " VALUES ('完成')\r\nGO\r\n";
+                " VALUES ('升级');\r\nINSERT INTO " + table + " VALUES (N'完成')\r\nGO\r\n";
             string file = SqlFile("升级.sql", text, new UTF8Encoding(true));
             string shown = null;
             Ui ui = new Ui().On<FrmCommonSystemTools>(f => Ui.Click(f, "btnExecuteSql"))
