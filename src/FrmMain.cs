@@ -112,13 +112,12 @@ namespace CommonTools
             /* 加载数据库的软件版本 */
             try
             {
+                lbSoftWareVersion.Text = "软件版本：" + CommonMethod.GetSoftwareVersion();
                 string strConn = CommonMethod.GetHsHotelDBConfig();
                 if (String.IsNullOrEmpty(strConn))
                 {
                     LogHelper.WriteLog("获取数据库中的软件版本失败：因Hshotel.dll.config文件出现异常。");
                     this.lbDatabaseVersion.Visible = false;
-                    // Returning here leaves the software version label at its designer text with
-                    // no value.
                     return;
                 }
                 object objResult = SqlHelper.ExecuteScalar(strConn, CommandType.Text,
@@ -127,7 +126,6 @@ namespace CommonTools
                 // concatenation then shows an empty value.
                 LogHelper.WriteLog("服务端数据库版本：" + objResult);
                 lbDatabaseVersion.Text = "数据库版本：" + objResult;
-                lbSoftWareVersion.Text = "软件版本：" + CommonMethod.GetSoftwareVersion();
             }
             catch (Exception ex)
             {

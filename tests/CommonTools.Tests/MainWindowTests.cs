@@ -38,7 +38,7 @@ namespace CommonTools.Tests
         }
 
         [Fact]
-        public void StartWithoutConnectionStringHidesTheDatabaseVersion()
+        public void StartWithoutConnectionStringHidesTheDatabaseVersionButShowsTheSoftwareVersion()
         {
             string saved = File.ReadAllText(Config);
             try
@@ -48,6 +48,7 @@ namespace CommonTools.Tests
                 {
                     Assert.Equal("单机版", Ui.Get<Label>(main, "lbVersion").Text);
                     Assert.False(Ui.Get<Label>(main, "lbDatabaseVersion").Visible);
+                    Assert.Equal("软件版本：" + typeof(FrmMain).Assembly.GetName().Version, Ui.Get<Label>(main, "lbSoftWareVersion").Text);
                 }
             }
             finally
