@@ -63,12 +63,12 @@ namespace CommonTools
                 // OK only when the edition was switched.
                 if (MessageBox.Show("您确定要将“" + this.OldVersion + "”改成“" + this.NowVersion + "”吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    // The 试用版 box, or no box at all, falls through to "NetTrialVersion".
-                    if (cbSingleVersion.Checked)
+                    // Saves the edition the prompt asked about: 试用版 saves "NetTrialVersion".
+                    if (this.NowVersion == "单机版")
                     {
                         CommonMethod.SetVersion("SingleVersion");
                     }
-                    else if (cbNetVersion.Checked)
+                    else if (this.NowVersion == "网络版")
                     {
                         CommonMethod.SetVersion("NetVersion");
                     }
@@ -96,8 +96,8 @@ namespace CommonTools
         /// <summary>
         /// Shared by all three boxes and dispatched on their Text, so renaming a box changes what
         /// it does. Checking one clears the other two. The re-entrant calls this causes see Checked
-        /// false and do nothing. Unchecking leaves NowVersion unchanged, so all boxes can end up
-        /// clear.
+        /// false and do nothing. Unchecking leaves NowVersion unchanged, so with all boxes clear the
+        /// last box checked is the edition that is saved.
         /// </summary>
         private void cbTrialVersion_CheckedChanged(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -84,7 +85,7 @@ namespace CommonTools.Tests
         }
 
         [Fact]
-        public void EditionSwitchKeepsPanelsInConsecutiveSlots()
+        public void EditionSwitchSavesTheEditionItAsksAboutAndKeepsPanelsInConsecutiveSlots()
         {
             using (FrmMain main = Ui.Start("SingleVersion"))
             {
@@ -102,25 +103,29 @@ namespace CommonTools.Tests
                 Assert.Equal("NetVersion", CommonMethod.GetVersion());
                 AssertSlots(main, network);
 
-                SwitchEdition(main, "cbSingleVersion", DialogResult.OK);
+                // 单机版 checked and cleared again: the edition saved is still the one the prompt names.
+                Assert.Equal(new[] { "您确定要将“网络版”改成“单机版”吗？" }, SwitchEdition(main, "cbSingleVersion", DialogResult.OK, true));
                 Assert.Equal("SingleVersion", CommonMethod.GetVersion());
+                Assert.Equal("单机版", Ui.Get<Label>(main, "lbVersion").Text);
                 Assert.False(Ui.Get<Panel>(main, "panelGetHostDogIP").Visible);
                 AssertSlots(main, single);
             }
             EnvrionmentSettings.CurrentCustomerService = false;
         }
 
-        private static void SwitchEdition(FrmMain main, string box, DialogResult answer)
+        private static List<string> SwitchEdition(FrmMain main, string box, DialogResult answer, bool clearAgain = false)
         {
             Ui ui = new Ui().On<FrmCommonSystemTools>(f => Ui.Click(f, "btnModifiVersion"))
                 .On<FrmModifiVersion>(f =>
                 {
                     Ui.Get<CheckBox>(f, box).Checked = true;
+                    Ui.Get<CheckBox>(f, box).Checked = !clearAgain;
                     Ui.Click(f, "btnRepairProblem");
                 })
                 .Answer(answer)
                 .On<FrmCommonSystemTools>(f => Ui.Click(f, "lbReturn"));
             ui.Run(() => Ui.Click(main, "picCommonTools"));
+            return ui.Messages;
         }
 
         private static void AssertSlots(FrmMain main, string[] panels)
