@@ -137,6 +137,14 @@ namespace CommonTools
             {
                 text = reader.ReadToEnd();
             }
+            return SplitSql(text);
+        }
+
+        /// <summary>
+        /// 按 GO 行分开Sql文本，返回语句（去掉空语句）
+        /// </summary>
+        public static ArrayList SplitSql(string text)
+        {
             ArrayList statements = new ArrayList();
             foreach (string piece in Regex.Split(text, @"^[ \t]*GO[ \t]*\r?$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
             {

@@ -17,7 +17,7 @@ namespace CommonTools
 
         /// <summary>
         /// mSqlStatement is the file text shown in txtExecuteSql. mArrList is the statement list
-        /// that btnExecute_Click actually runs; text typed into the box is not re-read.
+        /// that btnExecute_Click runs; with cbEditSql checked it is split again from the box.
         /// </summary>
         private string mSqlStatement = string.Empty;
         private ArrayList mArrList = new ArrayList();
@@ -104,7 +104,12 @@ namespace CommonTools
         /// <param name="e"></param>
         private void btnExecute_Click(object sender, EventArgs e)
         {
-            // Empty when no file has been loaded or the file produced no statements.
+            if (this.cbEditSql.Checked)
+            {
+                mArrList = CommonMethod.SplitSql(this.txtExecuteSql.Text);
+            }
+            // Empty when no file has been loaded, the file produced no statements or the edited
+            // box holds none.
             if (mArrList.Count <= 0)
             {
                 MessageBox.Show("请检查选择的Sql文件是否存在问题。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

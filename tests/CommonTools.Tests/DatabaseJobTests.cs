@@ -53,6 +53,37 @@ namespace CommonTools.Tests
         }
 
         [Fact]
+        public void SupportModeRunsTheSqlAsEditedInTheBox()
+        {
+            string edited = "编辑" + Guid.NewGuid().ToString("N");
+            string file = SqlFile(".sql", "UPDATE dbo.HotelUsers SET UserName = N'文件' WHERE UserCode = '001'\r\nGO\r\n", Encoding.UTF8);
+            Ui ui = new Ui().On<FrmSwitchOver>(f => Ui.Click(f, "btnOK"))
+                .On<FrmCustomerServiceTools>(f => Ui.Click(f, "btnExecuteSql"))
+                .On<FrmExecuteSql>(f =>
+                {
+                    Ui.Drop(f, file);
+                    Ui.Get<CheckBox>(f, "cbEditSql").Checked = true;
+                    Ui.Get<TextBox>(f, "txtExecuteSql").Text = "UPDATE dbo.HotelUsers SET UserName = N'" + edited + "' WHERE UserCode = '001'\r\nGO";
+                    Ui.Click(f, "btnExecute");
+                })
+                .Answer(DialogResult.OK)
+                .On<FrmExecuteSql>(f => Ui.Click(f, "lbReturn"))
+                .On<FrmCustomerServiceTools>(f => Ui.Click(f, "lbReturn"));
+            using (FrmMain main = Ui.Start("NetVersion"))
+            {
+                ui.Run(() =>
+                {
+                    Ui.Click(main, "tsmSwitchover");
+                    Ui.Click(main, "picCustomerService");
+                });
+            }
+            EnvrionmentSettings.CurrentCustomerService = false;
+            File.Delete(file);
+            Assert.Equal(new[] { "Sql语句执行完成。" }, ui.Messages);
+            Assert.Equal(edited, Ui.Scalar("SELECT UserName FROM dbo.HotelUsers WHERE UserCode = @UserCode", new SqlParameter("@UserCode", "001")));
+        }
+
+        [Fact]
         public void SqlFileIsRefusedWhenMissingNotSqlOrFailing()
         {
             string table = "dbo.Partial" + Guid.NewGuid().ToString("N");
