@@ -119,7 +119,14 @@ namespace CommonTools
         /// </summary>
         public static string GetResetAdminPwd()
         {
-            DateTime now = DateTime.Now;
+            return GetResetAdminPwd(DateTime.Now);
+        }
+
+        /// <summary>
+        /// 动态密码：由 now 的日期和所在的十分钟时段计算出的6位数字
+        /// </summary>
+        public static string GetResetAdminPwd(DateTime now)
+        {
             string seed = now.ToString("yyyyMMdd") + "-" + (now.Hour * 6 + now.Minute / 10);
             using (MD5 md5 = MD5.Create())
             {

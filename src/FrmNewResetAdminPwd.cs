@@ -22,7 +22,9 @@ namespace CommonTools
                 MessageBox.Show("请输入动态密码和新密码。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            if (txtDynamicPwd.Text != CommonMethod.GetResetAdminPwd())
+            // 动态密码锁 shows the code of the current or, until its next refresh, the previous 10-minute window.
+            DateTime now = DateTime.Now;
+            if (txtDynamicPwd.Text != CommonMethod.GetResetAdminPwd(now) && txtDynamicPwd.Text != CommonMethod.GetResetAdminPwd(now.AddMinutes(-10)))
             {
                 MessageBox.Show("动态密码错误，请向客服获取动态密码。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;

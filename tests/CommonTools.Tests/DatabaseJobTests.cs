@@ -110,13 +110,15 @@ namespace CommonTools.Tests
             Assert.Contains("no such table", ex.Message);
         }
 
-        [Fact]
-        public void ResetPasswordWithDynamicPasswordSetsUser001Password()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(-10)]
+        public void ResetPasswordWithCurrentOrPreviousDynamicPasswordSetsUser001Password(int minutes)
         {
             string password = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Ui ui = new Ui().On<FrmNewResetAdminPwd>(f =>
             {
-                Ui.Get<TextBox>(f, "txtDynamicPwd").Text = CommonMethod.GetResetAdminPwd();
+                Ui.Get<TextBox>(f, "txtDynamicPwd").Text = CommonMethod.GetResetAdminPwd(DateTime.Now.AddMinutes(minutes));
                 Ui.Get<TextBox>(f, "txtNewPwd").Text = password;
                 Ui.Click(f, "btnReset");
             }).Answer(DialogResult.OK);
@@ -129,11 +131,11 @@ namespace CommonTools.Tests
         }
 
         [Fact]
-        public void ResetPasswordRefusesEmptyFieldsAndWrongDynamicPassword()
+        public void ResetPasswordRefusesEmptyFieldsAndWrongOrTwoWindowsOldDynamicPassword()
         {
             string before = Password001();
             string wrong = ((int.Parse(CommonMethod.GetResetAdminPwd()) + 1) % 1000000).ToString("D6");
-            Ui ui = new Ui().Answer(DialogResult.OK).Answer(DialogResult.OK);
+            Ui ui = new Ui().Answer(DialogResult.OK).Answer(DialogResult.OK).Answer(DialogResult.OK);
             using (FrmNewResetAdminPwd form = new FrmNewResetAdminPwd())
             {
                 Ui.Get<TextBox>(form, "txtNewPwd").Text = "changed";
@@ -142,9 +144,11 @@ namespace CommonTools.Tests
                     Ui.Click(form, "btnReset");
                     Ui.Get<TextBox>(form, "txtDynamicPwd").Text = wrong;
                     Ui.Click(form, "btnReset");
+                    Ui.Get<TextBox>(form, "txtDynamicPwd").Text = CommonMethod.GetResetAdminPwd(DateTime.Now.AddMinutes(-20));
+                    Ui.Click(form, "btnReset");
                 });
             }
-            Assert.Equal(new[] { "请输入动态密码和新密码。", "动态密码错误，请向客服获取动态密码。" }, ui.Messages);
+            Assert.Equal(new[] { "请输入动态密码和新密码。", "动态密码错误，请向客服获取动态密码。", "动态密码错误，请向客服获取动态密码。" }, ui.Messages);
             Assert.Equal(before, Password001());
         }
     }
