@@ -182,6 +182,7 @@ namespace CommonTools
         {
             FrmNewResetAdminPwd frmResetPassword = new FrmNewResetAdminPwd();
             frmResetPassword.ShowDialog();
+            frmResetPassword.Dispose();
         }
         /// <summary>
         ///常见问题

@@ -116,8 +116,10 @@ namespace CommonTools.Tests
         public void ResetPasswordWithCurrentOrPreviousDynamicPasswordSetsUser001Password(int minutes)
         {
             string password = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FrmNewResetAdminPwd dialog = null;
             Ui ui = new Ui().On<FrmNewResetAdminPwd>(f =>
             {
+                dialog = f;
                 Ui.Get<TextBox>(f, "txtDynamicPwd").Text = CommonMethod.GetResetAdminPwd(DateTime.Now.AddMinutes(minutes));
                 Ui.Get<TextBox>(f, "txtNewPwd").Text = password;
                 Ui.Click(f, "btnReset");
@@ -125,6 +127,7 @@ namespace CommonTools.Tests
             using (FrmMain main = Ui.Start("NetVersion"))
             {
                 ui.Run(() => Ui.Click(main, "picResetPwd"));
+                Assert.True(dialog.IsDisposed);
             }
             Assert.Equal(new[] { "重置001密码成功。" }, ui.Messages);
             Assert.Equal(password, Password001());
