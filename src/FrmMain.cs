@@ -282,7 +282,7 @@ namespace CommonTools
                     panelReSetPwd.Location = panelGetHostDogIP.Location;
                 }
             }
-            else
+            else if (!panelGetHostDogIP.Visible)
             {
                 panelGetHostDogIP.Visible = true;
                 panelGetHostDogIP.Location = panelReSetPwd.Location;

@@ -111,6 +111,14 @@ namespace CommonTools.Tests
                 AssertSlots(main, single);
             }
             EnvrionmentSettings.CurrentCustomerService = false;
+
+            // 网络版 at start, the config set to 单机版 outside the program, then 网络版 again: the panels are already in place.
+            using (FrmMain main = Ui.Start("NetVersion"))
+            {
+                CommonMethod.SetVersion("SingleVersion");
+                SwitchEdition(main, "cbNetVersion", DialogResult.OK);
+                AssertSlots(main, new[] { "panelGetHostDogIP", "panelReSetPwd", "panelRepairBug", "panelCommonTools" });
+            }
         }
 
         private static List<string> SwitchEdition(FrmMain main, string box, DialogResult answer, bool clearAgain = false)
