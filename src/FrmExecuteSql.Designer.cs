@@ -65,6 +65,7 @@ namespace CommonTools
             this.txtExecuteSql.Size = new System.Drawing.Size(777, 385);
             this.txtExecuteSql.TabIndex = 2;
             this.txtExecuteSql.DragEnter += new System.Windows.Forms.DragEventHandler(this.txtExecuteSql_DragEnter);
+            this.txtExecuteSql.DragDrop += new System.Windows.Forms.DragEventHandler(this.txtExecuteSql_DragDrop);
             // 
             // txtFilePath
             // 

@@ -40,23 +40,29 @@ namespace CommonTools
         }
 
         /// <summary>
+        /// 拖拽文件：only a drag that carries file names may be dropped; plain text is refused.
+        /// </summary>
+        private void txtExecuteSql_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent("FileNameW") ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        /// <summary>
         /// 拖拽文件
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtExecuteSql_DragEnter(object sender, DragEventArgs e)
+        private void txtExecuteSql_DragDrop(object sender, DragEventArgs e)
         {
             string fileName = string.Empty;
             string finxText = string.Empty;
             try
             {
-                // With several dropped files only the first is used. If the drop carries no file
-                // names, GetData returns null and the next line throws into the catch below.
+                // With several dropped files only the first is used.
                 Array array = (Array)e.Data.GetData("FileNameW", true);
                 fileName = array.GetValue(0).ToString();
-                // The suffix runs from the first '.', so "升级.v2.sql" gives ".v2.sql". A name with
-                // no '.' makes IndexOf return -1 and Substring throw, which the catch reports.
-                finxText = fileName.Substring(fileName.IndexOf('.', 0));
+                // The suffix is the file name's last one: "升级.v2.sql" gives ".sql", a name with no '.' gives "".
+                finxText = Path.GetExtension(fileName);
                 if (!finxText.ToLower().Contains("sql"))
                 {
                     MessageBox.Show("仅支持后缀名为SQL的文件。例：好食好客升级.sql", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -95,6 +101,7 @@ namespace CommonTools
                 mArrList = CommonMethod.GetSqlFile(filePath, out mSqlStatement);
                 this.txtExecuteSql.Text = mSqlStatement;
             }
+            dialog.Dispose();
         }
 
         /// <summary>

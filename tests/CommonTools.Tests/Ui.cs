@@ -66,9 +66,10 @@ namespace CommonTools.Tests
         /// <summary>Drops a file onto the SQL text box, as Explorer does.</summary>
         public static void Drop(FrmExecuteSql form, string file)
         {
-            DataObject data = new DataObject("FileNameW", new string[] { file });
-            typeof(Control).GetMethod("OnDragEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(
-                Get<TextBox>(form, "txtExecuteSql"), new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+            DragEventArgs drag = new DragEventArgs(new DataObject("FileNameW", new string[] { file }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+            typeof(Control).GetMethod("OnDragEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<TextBox>(form, "txtExecuteSql"), new object[] { drag });
+            Assert.Equal(DragDropEffects.Copy, drag.Effect);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<TextBox>(form, "txtExecuteSql"), new object[] { drag });
         }
 
         public static object Scalar(string sql, params System.Data.SqlClient.SqlParameter[] parameters)
