@@ -32,13 +32,13 @@ namespace CommonTools
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMain));
             this.panelShowDialog = new System.Windows.Forms.Panel();
             this.panelCustomerService = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbCustomerService = new System.Windows.Forms.Label();
             this.picCustomerService = new System.Windows.Forms.PictureBox();
             this.panelCommonTools = new System.Windows.Forms.Panel();
             this.lbCommonTools = new System.Windows.Forms.Label();
             this.picCommonTools = new System.Windows.Forms.PictureBox();
             this.panelRepairBug = new System.Windows.Forms.Panel();
-            this.lbrepairBug = new System.Windows.Forms.Label();
+            this.lbRepairBug = new System.Windows.Forms.Label();
             this.picRepairBug = new System.Windows.Forms.PictureBox();
             this.panelReSetPwd = new System.Windows.Forms.Panel();
             this.picResetPwd = new System.Windows.Forms.PictureBox();
@@ -97,7 +97,7 @@ namespace CommonTools
             // 
             // panelCustomerService
             // 
-            this.panelCustomerService.Controls.Add(this.label1);
+            this.panelCustomerService.Controls.Add(this.lbCustomerService);
             this.panelCustomerService.Controls.Add(this.picCustomerService);
             this.panelCustomerService.Location = new System.Drawing.Point(406, 10);
             this.panelCustomerService.Name = "panelCustomerService";
@@ -105,15 +105,15 @@ namespace CommonTools
             this.panelCustomerService.TabIndex = 7;
             this.panelCustomerService.Visible = false;
             // 
-            // label1
+            // lbCustomerService
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label1.Location = new System.Drawing.Point(17, 70);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(53, 12);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "客服协助";
+            this.lbCustomerService.AutoSize = true;
+            this.lbCustomerService.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbCustomerService.Location = new System.Drawing.Point(17, 70);
+            this.lbCustomerService.Name = "lbCustomerService";
+            this.lbCustomerService.Size = new System.Drawing.Size(53, 12);
+            this.lbCustomerService.TabIndex = 2;
+            this.lbCustomerService.Text = "客服协助";
             // 
             // picCustomerService
             // 
@@ -163,22 +163,22 @@ namespace CommonTools
             // 
             // panelRepairBug
             // 
-            this.panelRepairBug.Controls.Add(this.lbrepairBug);
+            this.panelRepairBug.Controls.Add(this.lbRepairBug);
             this.panelRepairBug.Controls.Add(this.picRepairBug);
             this.panelRepairBug.Location = new System.Drawing.Point(208, 10);
             this.panelRepairBug.Name = "panelRepairBug";
             this.panelRepairBug.Size = new System.Drawing.Size(84, 85);
             this.panelRepairBug.TabIndex = 5;
             // 
-            // lbrepairBug
+            // lbRepairBug
             // 
-            this.lbrepairBug.AutoSize = true;
-            this.lbrepairBug.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbrepairBug.Location = new System.Drawing.Point(4, 70);
-            this.lbrepairBug.Name = "lbrepairBug";
-            this.lbrepairBug.Size = new System.Drawing.Size(77, 12);
-            this.lbrepairBug.TabIndex = 2;
-            this.lbrepairBug.Text = "修复常见问题";
+            this.lbRepairBug.AutoSize = true;
+            this.lbRepairBug.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRepairBug.Location = new System.Drawing.Point(4, 70);
+            this.lbRepairBug.Name = "lbRepairBug";
+            this.lbRepairBug.Size = new System.Drawing.Size(77, 12);
+            this.lbRepairBug.TabIndex = 2;
+            this.lbRepairBug.Text = "修复常见问题";
             // 
             // picRepairBug
             // 
@@ -246,7 +246,7 @@ namespace CommonTools
             this.picGetSoftDogIP.TabIndex = 1;
             this.picGetSoftDogIP.TabStop = false;
             this.picGetSoftDogIP.Click += new System.EventHandler(this.picGetSoftDogIP_Click);
-            this.picGetSoftDogIP.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.picGetSoftDogIP.MouseEnter += new System.EventHandler(this.picIcon_MouseEnter);
             // 
             // lbGetSoftDogIP
             // 
@@ -262,7 +262,7 @@ namespace CommonTools
             // 
             this.timerCodedLock.Enabled = true;
             this.timerCodedLock.Interval = 600000;
-            this.timerCodedLock.Tick += new System.EventHandler(this.timerGeneralCommmand_Tick);
+            this.timerCodedLock.Tick += new System.EventHandler(this.timerCodedLock_Tick);
             // 
             // panelBottom
             // 
@@ -325,7 +325,7 @@ namespace CommonTools
             this.contextMenuStrip.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(237)))), ((int)(((byte)(247)))));
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmSwitchover});
-            this.contextMenuStrip.Name = "contextMenuStrip1";
+            this.contextMenuStrip.Name = "contextMenuStrip";
             this.contextMenuStrip.Size = new System.Drawing.Size(125, 26);
             // 
             // tsmSwitchover
@@ -353,7 +353,7 @@ namespace CommonTools
             this.panelTop.Name = "panelTop";
             this.panelTop.Size = new System.Drawing.Size(818, 70);
             this.panelTop.TabIndex = 1;
-            this.panelTop.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
+            this.panelTop.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FrmMain_MouseDown);
             // 
             // picMenuStrip
             // 
@@ -366,7 +366,7 @@ namespace CommonTools
             this.picMenuStrip.TabIndex = 16;
             this.picMenuStrip.TabStop = false;
             this.picMenuStrip.Click += new System.EventHandler(this.picMenuStrip_Click);
-            this.picMenuStrip.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.picMenuStrip.MouseEnter += new System.EventHandler(this.picIcon_MouseEnter);
             // 
             // picMini
             // 
@@ -378,8 +378,8 @@ namespace CommonTools
             this.picMini.Size = new System.Drawing.Size(32, 32);
             this.picMini.TabIndex = 15;
             this.picMini.TabStop = false;
-            this.picMini.Click += new System.EventHandler(this.pictureBox8_Click);
-            this.picMini.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.picMini.Click += new System.EventHandler(this.picMini_Click);
+            this.picMini.MouseEnter += new System.EventHandler(this.picIcon_MouseEnter);
             // 
             // picClose
             // 
@@ -391,8 +391,8 @@ namespace CommonTools
             this.picClose.Size = new System.Drawing.Size(32, 32);
             this.picClose.TabIndex = 14;
             this.picClose.TabStop = false;
-            this.picClose.Click += new System.EventHandler(this.pictureBox7_Click);
-            this.picClose.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.picClose.Click += new System.EventHandler(this.picClose_Click);
+            this.picClose.MouseEnter += new System.EventHandler(this.picIcon_MouseEnter);
             // 
             // opaqueLayerMenu
             // 
@@ -404,7 +404,7 @@ namespace CommonTools
             this.opaqueLayerMenu.TabIndex = 19;
             this.opaqueLayerMenu.TransparentBG = true;
             this.opaqueLayerMenu.Visible = false;
-            this.opaqueLayerMenu.MouseLeave += new System.EventHandler(this.opaqueLayer1_MouseLeave);
+            this.opaqueLayerMenu.MouseLeave += new System.EventHandler(this.opaqueLayer_MouseLeave);
             this.opaqueLayerMenu.Click += new System.EventHandler(this.picMenuStrip_Click);
             // 
             // opaqueLayerMini
@@ -417,8 +417,8 @@ namespace CommonTools
             this.opaqueLayerMini.TabIndex = 18;
             this.opaqueLayerMini.TransparentBG = true;
             this.opaqueLayerMini.Visible = false;
-            this.opaqueLayerMini.MouseLeave += new System.EventHandler(this.opaqueLayer1_MouseLeave);
-            this.opaqueLayerMini.Click += new System.EventHandler(this.pictureBox8_Click);
+            this.opaqueLayerMini.MouseLeave += new System.EventHandler(this.opaqueLayer_MouseLeave);
+            this.opaqueLayerMini.Click += new System.EventHandler(this.picMini_Click);
             // 
             // opaqueLayerClose
             // 
@@ -430,8 +430,8 @@ namespace CommonTools
             this.opaqueLayerClose.TabIndex = 17;
             this.opaqueLayerClose.TransparentBG = true;
             this.opaqueLayerClose.Visible = false;
-            this.opaqueLayerClose.MouseLeave += new System.EventHandler(this.opaqueLayer1_MouseLeave);
-            this.opaqueLayerClose.Click += new System.EventHandler(this.pictureBox7_Click);
+            this.opaqueLayerClose.MouseLeave += new System.EventHandler(this.opaqueLayer_MouseLeave);
+            this.opaqueLayerClose.Click += new System.EventHandler(this.picClose_Click);
             // 
             // lbSoftWareVersion
             // 
@@ -459,7 +459,7 @@ namespace CommonTools
             this.Name = "FrmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.FrmMain_Load);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FrmMain_MouseDown);
             this.panelShowDialog.ResumeLayout(false);
             this.panelCustomerService.ResumeLayout(false);
             this.panelCustomerService.PerformLayout();

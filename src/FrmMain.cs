@@ -31,7 +31,7 @@ namespace CommonTools
         private OpaqueLayer opaqueLayerMini;
         private OpaqueLayer opaqueLayerClose;
         private Panel panelCustomerService;
-        private Label label1;
+        private Label lbCustomerService;
         private PictureBox picCustomerService;
         private Panel panelCommonTools;
         private PictureBox picGetSoftDogIP;
@@ -45,7 +45,7 @@ namespace CommonTools
         private Label lbResetPwd;
         private PictureBox picRepairBug;
         private Panel panelRepairBug;
-        private Label lbrepairBug;
+        private Label lbRepairBug;
         private Label lbTelPhone;
         private ContextMenuStrip contextMenuStrip;
         private ToolStripMenuItem tsmSwitchover;
@@ -135,7 +135,7 @@ namespace CommonTools
         /// <summary>
         /// 关闭工具
         /// </summary>
-        void pictureBox7_Click(object sender, EventArgs e)
+        void picClose_Click(object sender, EventArgs e)
         {
             // The collapse animation plays for 500 ms before the application exits.
             AnimateWindow(this.Handle, 500, AW_CENTER | AW_HIDE);
@@ -144,7 +144,7 @@ namespace CommonTools
         /// <summary>
         /// 最小化工具
         /// </summary>
-        void pictureBox8_Click(object sender, EventArgs e)
+        void picMini_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
@@ -208,13 +208,13 @@ namespace CommonTools
         ///</summary>
         private void picCustomerService_Click(object sender, EventArgs e)
         {
-            FrmCustomerServiceTools frmResetPassword = new FrmCustomerServiceTools();
-            frmResetPassword.ShowDialog();
+            FrmCustomerServiceTools frmCustomerServiceTools = new FrmCustomerServiceTools();
+            frmCustomerServiceTools.ShowDialog();
         }
         ///
         ///获取动态密码
         ///
-        private void timerGeneralCommmand_Tick(object sender, EventArgs e)
+        private void timerCodedLock_Tick(object sender, EventArgs e)
         {
             // This runs every 10 minutes even while the label is hidden, so the code is current
             // whenever support mode opens.
@@ -223,7 +223,7 @@ namespace CommonTools
         /// <summary>
         /// 体验工具可移动
         /// </summary>
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void FrmMain_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture(); //释放鼠标的此次点击
             // SC_MOVE + HTCAPTION (0xF012) makes Windows drag the form as if its caption were
@@ -234,7 +234,7 @@ namespace CommonTools
         /// The overlay covers the hovered icon and receives the clicks and MouseLeave from then on,
         /// so each overlay is wired to the same click handler as its icon.
         /// </summary>
-        private void pictureBox1_MouseEnter(object sender, EventArgs e)
+        private void picIcon_MouseEnter(object sender, EventArgs e)
         {
             PictureBox pic = (PictureBox)sender;
             if (pic.Name == "picClose")
@@ -249,15 +249,12 @@ namespace CommonTools
             {
                 this.opaqueLayerMenu.Visible = true;
             }
-            else
-            {
-            }
         }
         /// <summary>
         /// Only one overlay is visible at a time, so hiding all three clears whichever one is
         /// shown.
         /// </summary>
-        private void opaqueLayer1_MouseLeave(object sender, EventArgs e)
+        private void opaqueLayer_MouseLeave(object sender, EventArgs e)
         {
             this.opaqueLayerClose.Visible = false;
             this.opaqueLayerMini.Visible = false;
