@@ -19,19 +19,19 @@ namespace CommonTools
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmModifiVersion));
             this.panelBottom = new System.Windows.Forms.Panel();
-            this.btnRepairProblem = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.lbReturn = new System.Windows.Forms.Label();
             this.lbVersion = new System.Windows.Forms.Label();
             this.cbNetVersion = new System.Windows.Forms.CheckBox();
             this.cbSingleVersion = new System.Windows.Forms.CheckBox();
-            this.cbTrailVersion = new System.Windows.Forms.CheckBox();
+            this.cbTrialVersion = new System.Windows.Forms.CheckBox();
             this.panelBottom.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelBottom
             // 
             this.panelBottom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelBottom.Controls.Add(this.btnRepairProblem);
+            this.panelBottom.Controls.Add(this.btnSave);
             this.panelBottom.Controls.Add(this.lbReturn);
             this.panelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelBottom.Location = new System.Drawing.Point(0, 195);
@@ -39,19 +39,19 @@ namespace CommonTools
             this.panelBottom.Size = new System.Drawing.Size(494, 37);
             this.panelBottom.TabIndex = 8;
             // 
-            // btnRepairProblem
+            // btnSave
             // 
-            this.btnRepairProblem.BackColor = System.Drawing.Color.FromArgb(32, 175, 254);
-            this.btnRepairProblem.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.btnRepairProblem.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btnRepairProblem.ForeColor = System.Drawing.Color.White;
-            this.btnRepairProblem.Location = new System.Drawing.Point(293, 4);
-            this.btnRepairProblem.Name = "btnRepairProblem";
-            this.btnRepairProblem.Size = new System.Drawing.Size(100, 27);
-            this.btnRepairProblem.TabIndex = 11;
-            this.btnRepairProblem.Text = "保存";
-            this.btnRepairProblem.UseVisualStyleBackColor = false;
-            this.btnRepairProblem.Click += new System.EventHandler(this.btnRepairProblem_Click);
+            this.btnSave.BackColor = System.Drawing.Color.FromArgb(32, 175, 254);
+            this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnSave.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSave.ForeColor = System.Drawing.Color.White;
+            this.btnSave.Location = new System.Drawing.Point(293, 4);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(100, 27);
+            this.btnSave.TabIndex = 11;
+            this.btnSave.Text = "保存";
+            this.btnSave.UseVisualStyleBackColor = false;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // lbReturn
             // 
@@ -99,17 +99,17 @@ namespace CommonTools
             this.cbSingleVersion.UseVisualStyleBackColor = true;
             this.cbSingleVersion.CheckedChanged += new System.EventHandler(this.cbTrialVersion_CheckedChanged);
             // 
-            // cbTrailVersion
+            // cbTrialVersion
             // 
-            this.cbTrailVersion.AutoSize = true;
-            this.cbTrailVersion.Font = new System.Drawing.Font("楷体", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.cbTrailVersion.Location = new System.Drawing.Point(55, 100);
-            this.cbTrailVersion.Name = "cbTrailVersion";
-            this.cbTrailVersion.Size = new System.Drawing.Size(98, 25);
-            this.cbTrailVersion.TabIndex = 11;
-            this.cbTrailVersion.Text = "试用版";
-            this.cbTrailVersion.UseVisualStyleBackColor = true;
-            this.cbTrailVersion.CheckedChanged += new System.EventHandler(this.cbTrialVersion_CheckedChanged);
+            this.cbTrialVersion.AutoSize = true;
+            this.cbTrialVersion.Font = new System.Drawing.Font("楷体", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cbTrialVersion.Location = new System.Drawing.Point(55, 100);
+            this.cbTrialVersion.Name = "cbTrialVersion";
+            this.cbTrialVersion.Size = new System.Drawing.Size(98, 25);
+            this.cbTrialVersion.TabIndex = 11;
+            this.cbTrialVersion.Text = "试用版";
+            this.cbTrialVersion.UseVisualStyleBackColor = true;
+            this.cbTrialVersion.CheckedChanged += new System.EventHandler(this.cbTrialVersion_CheckedChanged);
             // 
             // FrmModifiVersion
             // 
@@ -117,7 +117,7 @@ namespace CommonTools
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(242, 250, 253);
             this.ClientSize = new System.Drawing.Size(494, 232);
-            this.Controls.Add(this.cbTrailVersion);
+            this.Controls.Add(this.cbTrialVersion);
             this.Controls.Add(this.cbSingleVersion);
             this.Controls.Add(this.cbNetVersion);
             this.Controls.Add(this.lbVersion);
@@ -145,7 +145,7 @@ namespace CommonTools
         private System.Windows.Forms.Label lbVersion;
         private System.Windows.Forms.CheckBox cbNetVersion;
         private System.Windows.Forms.CheckBox cbSingleVersion;
-        private System.Windows.Forms.Button btnRepairProblem;
-        private System.Windows.Forms.CheckBox cbTrailVersion;
+        private System.Windows.Forms.Button btnSave;
+        private System.Windows.Forms.CheckBox cbTrialVersion;
     }
 }

@@ -18,21 +18,21 @@ namespace CommonTools
             {
                 case "单机版":
                     this.cbSingleVersion.Checked = true;
-                    this.cbTrailVersion.Checked = false;
+                    this.cbTrialVersion.Checked = false;
                     this.cbNetVersion.Checked = false;
                     break;
                 case "单机试用版":
-                    this.cbTrailVersion.Checked = true;
+                    this.cbTrialVersion.Checked = true;
                     this.cbSingleVersion.Checked = false;
                     this.cbNetVersion.Checked = false;
                     break;
                 case "网络版":
-                    this.cbTrailVersion.Checked = false;
+                    this.cbTrialVersion.Checked = false;
                     this.cbNetVersion.Checked = true;
                     this.cbSingleVersion.Checked = false;
                     break;
                 case "网络试用版":
-                    this.cbTrailVersion.Checked = true;
+                    this.cbTrialVersion.Checked = true;
                     this.cbSingleVersion.Checked = false;
                     this.cbNetVersion.Checked = false;
                     break;
@@ -47,7 +47,7 @@ namespace CommonTools
             InitializeComponent();
         }
 
-        private void btnRepairProblem_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             try
             {
@@ -115,7 +115,7 @@ namespace CommonTools
                 case "单机版":
                     if (ckBox.Checked)
                     {
-                        this.cbTrailVersion.Checked = false;
+                        this.cbTrialVersion.Checked = false;
                         this.cbNetVersion.Checked = false;
                         this.NowVersion = "单机版";
                     }
@@ -123,14 +123,14 @@ namespace CommonTools
                 case "网络版":
                     if (ckBox.Checked)
                     {
-                        this.cbTrailVersion.Checked = false;
+                        this.cbTrialVersion.Checked = false;
                         this.cbSingleVersion.Checked = false;
                         this.NowVersion = "网络版";
                     }
                     break;
                 // A box with any other Text forces 试用版 on, whether it was checked or unchecked.
                 default:
-                    this.cbTrailVersion.Checked = true;
+                    this.cbTrialVersion.Checked = true;
                     this.cbSingleVersion.Checked = false;
                     this.cbNetVersion.Checked = false;
                     break;

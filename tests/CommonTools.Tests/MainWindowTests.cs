@@ -128,7 +128,7 @@ namespace CommonTools.Tests
                 {
                     Ui.Get<CheckBox>(f, box).Checked = true;
                     Ui.Get<CheckBox>(f, box).Checked = !clearAgain;
-                    Ui.Click(f, "btnRepairProblem");
+                    Ui.Click(f, "btnSave");
                 })
                 .Answer(answer)
                 .On<FrmCommonSystemTools>(f => Ui.Click(f, "lbReturn"));
