@@ -55,15 +55,15 @@ namespace CommonTools
         private void txtExecuteSql_DragDrop(object sender, DragEventArgs e)
         {
             string fileName = string.Empty;
-            string finxText = string.Empty;
+            string extension = string.Empty;
             try
             {
                 // With several dropped files only the first is used.
                 Array array = (Array)e.Data.GetData("FileNameW", true);
                 fileName = array.GetValue(0).ToString();
                 // The suffix is the file name's last one: "升级.v2.sql" gives ".sql", a name with no '.' gives "".
-                finxText = Path.GetExtension(fileName);
-                if (!finxText.ToLower().Contains("sql"))
+                extension = Path.GetExtension(fileName);
+                if (!extension.ToLower().Contains("sql"))
                 {
                     MessageBox.Show("仅支持后缀名为SQL的文件。例：好食好客升级.sql", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -126,7 +126,6 @@ namespace CommonTools
             {
                 //联接服务器的连接字符串
                 string currPath = Application.StartupPath + "\\HsHotelDAL.dll.config";
-                string strEncrypt = string.Empty;
                 //判断文件是否存在
                 if (!File.Exists(currPath))
                 {
@@ -158,7 +157,7 @@ namespace CommonTools
         private void cbEditSql_CheckedChanged(object sender, EventArgs e)
         {
             // Unchecked means read-only again.
-            this.txtExecuteSql.ReadOnly = this.cbEditSql.Checked ? false : true;
+            this.txtExecuteSql.ReadOnly = !this.cbEditSql.Checked;
         }
     }
 }
