@@ -47,7 +47,7 @@ namespace CommonTools
                 if (!File.Exists(dogCfgName))
                 {
                     MessageBox.Show("保存失败：请查看文件夹中是否含有“CliCfg.ini”文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return; ;
+                    return;
                 }
 
                 if (!Regex.IsMatch(this.txtSoftDogIP.Text, @"^((2[0-4]\d|25[0-5]|[01]?\d\d?)\.){3}(2[0-4]\d|25[0-5]|[01]?\d\d?)$"))
