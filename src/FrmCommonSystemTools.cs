@@ -24,6 +24,7 @@ namespace CommonTools
         {
             FrmExecuteSql frmExecuteSql = new FrmExecuteSql();
             frmExecuteSql.ShowDialog(this);
+            frmExecuteSql.Dispose();
         }
 
         /// <summary>

@@ -17,6 +17,7 @@ namespace CommonTools
         {
             FrmExecuteSql frmExecuteSql = new FrmExecuteSql();
             frmExecuteSql.ShowDialog(this);
+            frmExecuteSql.Dispose();
         }
 
         private void lbReturn_Click(object sender, EventArgs e)

@@ -31,9 +31,11 @@ namespace CommonTools.Tests
                 " VALUES ('升级');\r\nINSERT INTO " + table + " VALUES (N'完成')\r\nGO\r\n";
             string file = SqlFile("升级.sql", text, new UTF8Encoding(true));
             string shown = null;
+            FrmExecuteSql dialog = null;
             Ui ui = new Ui().On<FrmCommonSystemTools>(f => Ui.Click(f, "btnExecuteSql"))
                 .On<FrmExecuteSql>(f =>
                 {
+                    dialog = f;
                     Ui.Drop(f, file);
                     shown = Ui.Get<TextBox>(f, "txtExecuteSql").Text;
                     Ui.Click(f, "btnExecute");
@@ -44,6 +46,7 @@ namespace CommonTools.Tests
             using (FrmMain main = Ui.Start("NetVersion"))
             {
                 ui.Run(() => Ui.Click(main, "picCommonTools"));
+                Assert.True(dialog.IsDisposed);
             }
             File.Delete(file);
             Assert.Equal(new[] { "Sql语句执行完成。" }, ui.Messages);
@@ -57,10 +60,12 @@ namespace CommonTools.Tests
         {
             string edited = "编辑" + Guid.NewGuid().ToString("N");
             string file = SqlFile(".sql", "UPDATE dbo.HotelUsers SET UserName = N'文件' WHERE UserCode = '001'\r\nGO\r\n", Encoding.UTF8);
+            FrmExecuteSql dialog = null;
             Ui ui = new Ui().On<FrmSwitchOver>(f => Ui.Click(f, "btnOK"))
                 .On<FrmCustomerServiceTools>(f => Ui.Click(f, "btnExecuteSql"))
                 .On<FrmExecuteSql>(f =>
                 {
+                    dialog = f;
                     Ui.Drop(f, file);
                     Ui.Get<CheckBox>(f, "cbEditSql").Checked = true;
                     Ui.Get<TextBox>(f, "txtExecuteSql").Text = "UPDATE dbo.HotelUsers SET UserName = N'" + edited + "' WHERE UserCode = '001'\r\nGO";
@@ -76,6 +81,7 @@ namespace CommonTools.Tests
                     Ui.Click(main, "tsmSwitchover");
                     Ui.Click(main, "picCustomerService");
                 });
+                Assert.True(dialog.IsDisposed);
             }
             EnvrionmentSettings.CurrentCustomerService = false;
             File.Delete(file);
